@@ -12,7 +12,7 @@ namespace DormeTro.Example
             List<SiteInfo> sites = JsonConvert.DeserializeObject<List<SiteInfo>>(Console.In.ReadToEnd());
             foreach (SiteInfo site in sites)
             {
-                Console.WriteLine($"{site.id} {site.bname} {site.city} {site.state} default {site._default}");
+                Console.WriteLine($"{site.id} {site.bname} {site.city} {site.state} default {site.@default}");
             }
         }
     }

@@ -10,10 +10,10 @@ namespace DormeTro.Classes
         public int id { get; set; }
         public string description { get; set; }
         /// <summary>
-        /// Leading underscore because default is a C# keyword; this binds only to a key literally
-        /// named "_default".
+        /// Verbatim identifier because default is a C# keyword; its name is default, so it binds to
+        /// the key "default".
         /// </summary>
-        public bool _default { get; set; }
+        public bool @default { get; set; }
         public string regdate { get; set; }
         /// <summary>
         /// Typed as object so any JSON value, including null, deserializes without error; callers
@@ -55,10 +55,10 @@ namespace DormeTro.Classes
         public int? stripe_past_due_balances { get; set; }
         public string stripe_billing_process_on { get; set; }
         /// <summary>
-        /// Not nullable, unlike the other last-processed dates, so a JSON null here fails
-        /// deserialization and a missing key leaves DateTime.MinValue.
+        /// Nullable, like the other last-processed dates, so a JSON null here deserializes to null
+        /// and a missing key leaves it null.
         /// </summary>
-        public System.DateTime stripe_last_processed { get; set; }
+        public System.DateTime? stripe_last_processed { get; set; }
         public int? past_due_stripe_bill_date { get; set; }
         public object past_due_stripe_max_amount { get; set; }
     }
